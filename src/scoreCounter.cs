@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class scoreCounter : MonoBehaviour
+{
+    public int points;
+
+    public virtual void addPoint()
+    {
+        points++;
+    }
+}
