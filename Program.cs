@@ -19,5 +19,6 @@ for (var step = 1; step <= 6; step++)
 var score = new GameObject("GUI/score").AddComponent<scoreCounter>();
 var gap = new GameObject("gap").AddComponent<scoreCollider>();
 gap.OnTriggerEnter2D(new GameObject("pipe").AddComponent<Collider2D>());
+Console.WriteLine($"gap gone: {GameObject.Find("gap") == null}");
 gap.OnTriggerEnter2D(flyer.AddComponent<Collider2D>());
 Console.WriteLine($"gap gone: {GameObject.Find("gap") == null}, score: {score.points}");
