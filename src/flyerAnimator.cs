@@ -17,7 +17,7 @@ public class flyerAnimator : MonoBehaviour
 
     public virtual void Start()
     {
-        rend = (SpriteRenderer)((Component)this).GetComponent(typeof(SpriteRenderer));
+        rend = (SpriteRenderer)GetComponent(typeof(SpriteRenderer));
     }
 
     public virtual void Update()
@@ -33,18 +33,18 @@ public class flyerAnimator : MonoBehaviour
 
         // Once the counter passes the array length, playback restarts at frame 0, so the animation
         // loops.
-        if (!(counter <= (float)((Array)fly).Length))
+        if (!(counter <= fly.Length))
         {
             counter = 0;
             i = 0;
         }
 
-        var vel = ((Component)this).GetComponent<Rigidbody2D>().velocity;
+        var vel = GetComponent<Rigidbody2D>().velocity;
         // The travel angle is halved, so the sprite tilts only part way; moving straight up gives
         // 45 degrees.
         var angle = Mathf.Atan2(vel.y, vel.x) * 180 / (float)Mathf.PI / (float)2;
         var q = Quaternion.AngleAxis(angle, Vector3.forward);
-        ((Component)this).transform.rotation = Quaternion.RotateTowards(((Component)this).transform.rotation, q, (float)720 * Time.deltaTime);
+        transform.rotation = Quaternion.RotateTowards(transform.rotation, q, 720 * Time.deltaTime);
     }
 
     public virtual void Main()
